@@ -18,6 +18,9 @@ namespace DalvaTia {
         public void _ToTelsalin_Render(System.Web.UI.HtmlTextWriter wr) {
             base.Render(wr);
         }
+        protected override void Render(System.Web.UI.HtmlTextWriter wr) {
+            wr.Write(@"<h3>Hello World</h3>");
+        }
         static SimpleCtl() {
             var _AssemblyLoader = TelsalinLocalBridgeLoader.BridgeAssembly;
             _ToTelsalin = (new Telsalin.ToTelsalin((System.Reflection.Assembly.GetExecutingAssembly()), (@"temp"), (@"DalvaTia.SimpleCtl"), 1, typeof(DalvaTia.SimpleCtl), (string)null, (string)null, (Telsalin.TelsalinInterpreter)null));
