@@ -27,7 +27,7 @@ namespace DalvaTia {
             wr.Write(button, @"CentigradeToFahrenheit", Page.ClientScript.GetPostBackEventReference(this, @"CentigradeToFahrenheit"));
         }
         public bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection values) {
-            String[] posted = values[postDataKey].Split(',');
+            String[] posted = values.GetValues(postDataKey);
             Double fahrenheit = _Fahrenheit, centigrade = _Centigrade;
             _Fahrenheit = Double.Parse(posted[0]);
             _Centigrade = Double.Parse(posted[1]);

@@ -45,7 +45,7 @@ namespace DalvaTia {
             wr.Write(@"<tr><td><input type='button' value='Export' onclick=""{0}""/></td></tr></table>", Page.ClientScript.GetPostBackEventReference(this, @"Export"));
         }
         public bool LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection values) {
-            String[] posted = values[postDataKey].Split(',');
+            String[] posted = values.GetValues(postDataKey);
             Double fahrenheit = _Fahrenheit, centigrade = _Centigrade;
             _Fahrenheit = Double.Parse(posted[0]);
             _Centigrade = Double.Parse(posted[1]);
