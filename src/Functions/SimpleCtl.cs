@@ -23,7 +23,7 @@ namespace DalvaTia {
         }
         static SimpleCtl() {
             var _AssemblyLoader = TelsalinLocalBridgeLoader.BridgeAssembly;
-            _ToTelsalin = (new Telsalin.ToTelsalin((System.Reflection.Assembly.GetExecutingAssembly()), (@"temp"), (@"DalvaTia.SimpleCtl"), 1, typeof(DalvaTia.SimpleCtl), (string)null, (string)null, (Telsalin.TelsalinInterpreter)null));
+            _ToTelsalin = (new Telsalin.ToTelsalin((System.Reflection.Assembly.GetExecutingAssembly()), (@"temp"), (@"DalvaTia.SimpleCtl"), 1, typeof(DalvaTia.SimpleCtl), null, null, null));
             _InitStatic();
         }
     }

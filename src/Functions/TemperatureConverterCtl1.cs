@@ -42,7 +42,7 @@ namespace DalvaTia {
         }
         static TemperatureConverterCtl1() {
             var _AssemblyLoader = TelsalinLocalBridgeLoader.BridgeAssembly;
-            _ToTelsalin = (new Telsalin.ToTelsalin((System.Reflection.Assembly.GetExecutingAssembly()), (@"temp"), (@"DalvaTia.TemperatureConverterCtl1"), 1, typeof(DalvaTia.TemperatureConverterCtl1), (string)null, (string)null, (Telsalin.TelsalinInterpreter)null));
+            _ToTelsalin = (new Telsalin.ToTelsalin((System.Reflection.Assembly.GetExecutingAssembly()), (@"temp"), (@"DalvaTia.TemperatureConverterCtl1"), 1, typeof(DalvaTia.TemperatureConverterCtl1), null, null, null));
             _InitStatic();
         }
     }

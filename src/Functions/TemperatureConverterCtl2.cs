@@ -41,7 +41,7 @@ namespace DalvaTia {
         }
         static TemperatureConverterCtl2() {
             var _AssemblyLoader = TelsalinLocalBridgeLoader.BridgeAssembly;
-            _ToTelsalin = (new Telsalin.ToTelsalin((System.Reflection.Assembly.GetExecutingAssembly()), (@"temp"), (@"DalvaTia.TemperatureConverterCtl2"), 1, typeof(DalvaTia.TemperatureConverterCtl2), (string)null, (string)null, (Telsalin.TelsalinInterpreter)null));
+            _ToTelsalin = (new Telsalin.ToTelsalin((System.Reflection.Assembly.GetExecutingAssembly()), (@"temp"), (@"DalvaTia.TemperatureConverterCtl2"), 1, typeof(DalvaTia.TemperatureConverterCtl2), null, null, null));
             _InitStatic();
         }
     }

@@ -60,7 +60,7 @@ namespace DalvaTia {
         }
         static TemperatureConverterCtl3() {
             var _AssemblyLoader = TelsalinLocalBridgeLoader.BridgeAssembly;
-            _ToTelsalin = (new Telsalin.ToTelsalin((System.Reflection.Assembly.GetExecutingAssembly()), (@"temp"), (@"DalvaTia.TemperatureConverterCtl3"), 1, typeof(DalvaTia.TemperatureConverterCtl3), (string)null, (string)null, (Telsalin.TelsalinInterpreter)null));
+            _ToTelsalin = (new Telsalin.ToTelsalin((System.Reflection.Assembly.GetExecutingAssembly()), (@"temp"), (@"DalvaTia.TemperatureConverterCtl3"), 1, typeof(DalvaTia.TemperatureConverterCtl3), null, null, null));
             _InitStatic();
         }
     }
